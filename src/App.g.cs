@@ -23,6 +23,7 @@ namespace SupervisorioModBuss {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1811:AvoidUncalledPrivateCode")]
+        [System.STAThreadAttribute()]
         public static void Main() {
             SupervisorioModBuss.App app = new SupervisorioModBuss.App();
             app.InitializeComponent();

@@ -1,5 +1,8 @@
+using System;
 using System.Windows;
+using System.Windows.Controls;
 using System.Windows.Threading;
+using SupervisorioModBuss.Serial;
 
 namespace SupervisorioModBuss
 {
@@ -154,6 +157,185 @@ namespace SupervisorioModBuss
             SegumentoOutDj3.Stroke = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.LightGray);
             ArcOutDJ3.Stroke = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.LightGray);
             SegSupNoSaida.Stroke = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.LightGray);
+        }
+
+        private void SistemaEmBateria()
+        {
+            Ligado = true;
+            EmBateria = true;
+            gridStatus.Background = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(255, 220, 60, 50));
+            txtStatus.Text = "SISTEMA EM BATERIA";
+            txtStatus.Foreground = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.White);
+            imgStatus.Tag = "F";
+            foreach (System.Windows.Shapes.Shape forma in new System.Windows.Shapes.Shape[] { SetaEntrada, ArcoEntrada, SegmentoEntrada1, NoEntrada, SegmentoEntrada2,
+                PoloInJ1, PoloOutJ1, DJ1, SegmentoDJ1, BlocoACDC, SaidaBlocoACDC, SeguimentoBypass1, NoDJ2, SegmentoNoDJ2, DJ2, PoloInDJ2, PoloOutDJ2,
+                SegumentoSaidaDJ2, BlocoACAC, SeguimentoSaidaACAC, ArcOutACAC, SeguimentoSupNoDCAC, SegumentoBypass2, ArcDJ3, SegInDJ3, DJ3,
+                PoloInDJ3, PoloOutDJ3, SegumentoOutDj3, ArcOutDJ3, SegSupNoSaida })
+                Pintar(forma, System.Windows.Media.Colors.LightGray);
+            foreach (System.Windows.Shapes.Shape forma in new System.Windows.Shapes.Shape[] { BlocoDCDC, SaidaNoCentralInf1, SaidaNoCentralInf2, NoCentral, saidaNoCentral,
+                BlocoDCAC, SaidaBlocoDCAC, NoSaidaBlocoDCAC, SaidaNoDCAC, DJ4, PoloInDJ4, PoloOutDJ4, SeguimentoSaidaDj4, NoSaida, SeguimentoSaida, ArcoSaida, SetaSaida })
+                Pintar(forma, System.Windows.Media.Color.FromArgb(255, 220, 60, 50));
+            DJ1.Margin = new Thickness(45, 138, 0, 0);
+            DJ2.Margin = new Thickness(45, -66, 0, 0);
+            DJ3.Margin = new Thickness(45, -216, 0, 0);
+            DJ4.Margin = new Thickness(0, 0, 117, 9);
+        }
+
+        // Linhas e arcos só têm contorno; nós, polos e setas também têm preenchimento.
+        private void Pintar(System.Windows.Shapes.Shape forma, System.Windows.Media.Color cor)
+        {
+            forma.Stroke = new System.Windows.Media.SolidColorBrush(cor);
+            if (forma is System.Windows.Shapes.Ellipse || forma is Microsoft.Expression.Shapes.BlockArrow)
+                forma.Fill = new System.Windows.Media.SolidColorBrush(cor);
+        }
+
+        private void SemComunicacao()
+        {
+            Ligado = false;
+            EmBateria = false;
+            gridStatus.Background = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.Gray);
+            txtStatus.Text = "SEM COMUNICAÇÃO";
+            txtStatus.Foreground = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.White);
+            imgStatus.Tag = "S";
+        }
+
+        EstadoUps? estadoAtual;
+        bool mudo;
+        bool desligamentoEnviado;
+
+        private void Timer_Tick(object sender, EventArgs e)
+        {
+            dataAtual.Text = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss");
+
+            if (serialPort.ComandosPendentes.Count > 0)
+            {
+                try
+                {
+                    serialPort.EnviarPendente();
+                }
+                catch (Exception)
+                {
+                    RegistrarEvento("FALHA DE COMUNICAÇÃO");
+                }
+                return;
+            }
+
+            EstadoUps estado = EstadoUps.SemComunicacao;
+            int status = 0;
+            if (serialPort.LerStatus())
+            {
+                status = (int)serialPort.Medida(UpsRegisterAddress.UPS_Status);
+                estado = PortaSerial.Decidir(status);
+            }
+
+            if (estado == EstadoUps.Bateria)
+                SistemaEmBateria();
+            else if (estado == EstadoUps.Bypass)
+                SistemaEmByPass();
+            else if (estado == EstadoUps.Normal)
+                SistemaNormal();
+            else
+                SemComunicacao();
+            if (estado != estadoAtual)
+            {
+                estadoAtual = estado;
+                RegistrarEvento(txtStatus.Text);
+            }
+            if (estado == EstadoUps.SemComunicacao)
+                return;
+
+            AtualizarMedidas();
+
+            if ((estado == EstadoUps.Bateria || estado == EstadoUps.Bypass) && !mudo)
+                System.Media.SystemSounds.Beep.Play();
+
+            if (!desligamentoEnviado && PortaSerial.DeveDesligar(chkDeligar.IsChecked == true, status))
+            {
+                desligamentoEnviado = true;
+                RegistrarEvento("DESLIGAMENTO DO COMPUTADOR POR BATERIA BAIXA");
+                System.Diagnostics.Process.Start("shutdown", "/s /t 60");
+            }
+        }
+
+        private void Mostrar(TextBlock texto, double valor, string unidade)
+        {
+            texto.Text = valor.ToString("0.0") + unidade;
+        }
+
+        private void AtualizarMedidas()
+        {
+            double entradaR = serialPort.Medida(UpsRegisterAddress.EntradaFase_R, UpsRegisterAddress.IP_Voltagem_Fase_R);
+            double entradaS = serialPort.Medida(UpsRegisterAddress.EntradaFase_S);
+            double entradaT = serialPort.Medida(UpsRegisterAddress.EntradaFase_T);
+            double saidaR = serialPort.Medida(UpsRegisterAddress.TensaoSaida_R, UpsRegisterAddress.OP_Voltage_Saida);
+            double saidaS = serialPort.Medida(UpsRegisterAddress.TensaoSaida_S);
+            double saidaT = serialPort.Medida(UpsRegisterAddress.TensaoSaida_T);
+            double bypassR = serialPort.Medida(UpsRegisterAddress.TensaoEmBypass_R);
+            double bypassS = serialPort.Medida(UpsRegisterAddress.TensaoEmBypass_S);
+            double bypassT = serialPort.Medida(UpsRegisterAddress.TensaoEmBypass_T);
+            double cargaR = serialPort.Medida(UpsRegisterAddress.PorcCargaFase_R, UpsRegisterAddress.OP_Corente_Saida_perc);
+            double cargaS = serialPort.Medida(UpsRegisterAddress.PorcCargaFase_S);
+            double cargaT = serialPort.Medida(UpsRegisterAddress.PorcCargaFase_T);
+            double bateria = serialPort.Medida(UpsRegisterAddress.Tensao_da_Bateria, UpsRegisterAddress.Voltagem_Cel_Bateria);
+            double temperatura = serialPort.Medida(UpsRegisterAddress.Temperatura, UpsRegisterAddress.Q1_Temperatura);
+
+            Mostrar(txtTinFaseR, entradaR, " V");
+            Mostrar(txtTri_TinFaseR, entradaR, " V");
+            Mostrar(txtTri_TinFaseS, entradaS, " V");
+            Mostrar(txtTri_TinFaseT, entradaT, " V");
+            txtStatusTinFaseR.Text = PortaSerial.StatusTensao(entradaR, tensaoEntrada);
+            txtTri_StatusTinFaseR.Text = txtStatusTinFaseR.Text;
+            txtTri_StatusTinFaseS.Text = PortaSerial.StatusTensao(entradaS, tensaoEntrada);
+            txtTri_StatusInFaseT.Text = PortaSerial.StatusTensao(entradaT, tensaoEntrada);
+
+            Mostrar(txtToutFaseR, saidaR, " V");
+            Mostrar(txtTri_TOutFaseR, saidaR, " V");
+            Mostrar(txtTri_TOutFaseS, saidaS, " V");
+            Mostrar(txtTri_TOutFaseT, saidaT, " V");
+            txtStatusToutFaseR.Text = PortaSerial.StatusTensao(saidaR, tensaoSaida);
+            txtTri_StatusTOutFaseR.Text = txtStatusToutFaseR.Text;
+            txtTri_StatusTOutFaseS.Text = PortaSerial.StatusTensao(saidaS, tensaoSaida);
+            txtTri_StatusOutFaseT.Text = PortaSerial.StatusTensao(saidaT, tensaoSaida);
+
+            Mostrar(txtTri_bypassFaseR, bypassR, " V");
+            Mostrar(txtTri_bypassFaseS, bypassS, " V");
+            Mostrar(txtTri_bypassFaseT, bypassT, " V");
+            txtTri_Status_bypassFaseR.Text = PortaSerial.StatusTensao(bypassR, tensaoEntrada);
+            txtTri_Status_bypassFaseS.Text = PortaSerial.StatusTensao(bypassS, tensaoEntrada);
+            txtTri_Status_bypassFaseT.Text = PortaSerial.StatusTensao(bypassT, tensaoEntrada);
+
+            Mostrar(txtQ1PotSaida, cargaR, " %");
+            ggPotencia.Value = cargaR;
+            ggQ1PotSaida.Value = cargaR;
+            Mostrar(txtTri_Q1PotSaidaR, cargaR, " %");
+            Mostrar(txtTri_Q1PotSaidaS, cargaS, " %");
+            Mostrar(txtTri_Q1PotSaidaT, cargaT, " %");
+            ggTri_Q1PotSaidaR.Value = cargaR;
+            ggTri_Q1PotSaidaS.Value = cargaS;
+            ggTri_Q1PotSaidaT.Value = cargaT;
+
+            Mostrar(txtTensaoBateria, bateria, " V");
+            ggTensaoBat.Value = bateria;
+            Mostrar(txtTri_TensaoBateria, bateria, " V");
+            ggTri_TensaoBateria.Value = bateria;
+            Mostrar(txtPrcCargaBatMono, serialPort.Medida(UpsRegisterAddress.Capacidade_Bateria_perc), " %");
+            Mostrar(txtTri_CorrBateria, serialPort.Medida(UpsRegisterAddress.Corrente_na_Bateria), " A");
+            Mostrar(txtTempoRestante, serialPort.Medida(UpsRegisterAddress.Tempo_Rest_de_Bateria), " min");
+
+            Mostrar(txtTemperatura, temperatura, " °C");
+            ggTemperatura.Value = temperatura;
+            Mostrar(txtTri_Temperatura, temperatura, " °C");
+            ggTri_Temperatura.Value = temperatura;
+            Mostrar(txtTempIcon, temperatura, " °C");
+
+            Mostrar(txtFreqEntrada, serialPort.Medida(UpsRegisterAddress.IP_Frequencia, UpsRegisterAddress.Q1_IP_Frequencia), " Hz");
+            Mostrar(txtFreqSaida, serialPort.Medida(UpsRegisterAddress.OP_Frequencia), " Hz");
+        }
+
+        private void ImgMudo_MouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            mudo = !mudo;
+            imgMudo.Opacity = mudo ? 0.4 : 1;
         }
 
     }
