@@ -204,32 +204,27 @@ namespace SupervisorioModBuss
             InicializarPorta(true);
         }
 
+        // Grava a tensão nominal digitada; um valor que não é número é recusado e a tensão anterior volta.
+        private double SalvarTensao(TextBox edt, string campo, double atual)
+        {
+            if (double.TryParse(edt.Text, out double valor))
+            {
+                SalvarConfig(campo, edt.Text);
+                return valor;
+            }
+            MessageBox.Show("VALOR INVÁLIDO: DIGITE A TENSÃO NOMINAL EM VOLTS");
+            edt.Text = atual.ToString();
+            return atual;
+        }
+
         private void EdtTensaoEntrada_LostFocus(object sender, RoutedEventArgs e)
         {
-            if (double.TryParse(edtTensaoEntrada.Text, out double valor))
-            {
-                tensaoEntrada = valor;
-                SalvarConfig("tensao_entrada", edtTensaoEntrada.Text);
-            }
-            else
-            {
-                MessageBox.Show("VALOR INVÁLIDO PARA A TENSÃO DE ENTRADA");
-                edtTensaoEntrada.Text = tensaoEntrada.ToString();
-            }
+            tensaoEntrada = SalvarTensao(edtTensaoEntrada, "tensao_entrada", tensaoEntrada);
         }
 
         private void EdtTensaoSaida_LostFocus(object sender, RoutedEventArgs e)
         {
-            if (double.TryParse(edtTensaoSaida.Text, out double valor))
-            {
-                tensaoSaida = valor;
-                SalvarConfig("tensao_saida", edtTensaoSaida.Text);
-            }
-            else
-            {
-                MessageBox.Show("VALOR INVÁLIDO PARA A TENSÃO DE SAÍDA");
-                edtTensaoSaida.Text = tensaoSaida.ToString();
-            }
+            tensaoSaida = SalvarTensao(edtTensaoSaida, "tensao_saida", tensaoSaida);
         }
 
         private void ChkDeligar_Checked(object sender, RoutedEventArgs e)

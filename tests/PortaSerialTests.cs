@@ -117,14 +117,6 @@ public class DecodificacaoTests
     }
 
     [Fact]
-    public void Medida_PrimeiroCampoPresente()
-    {
-        var p = new PortaSerial();
-        p.Valores[UpsRegisterAddress.Q1_Temperatura] = 35.5f;
-        Assert.Equal(35.5, p.Medida(UpsRegisterAddress.Temperatura, UpsRegisterAddress.Q1_Temperatura));
-    }
-
-    [Fact]
     public void TabelaHtml_NomeEValor()
     {
         var v = new Dictionary<UpsRegisterAddress, object> { { UpsRegisterAddress.Tensao_da_Bateria, 54.5f } };

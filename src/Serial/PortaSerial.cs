@@ -92,6 +92,7 @@ namespace SupervisorioModBuss.Serial
                 }
                 if (Protocolo == "MEGATEC")
                 {
+                    mySerialPort.DiscardInBuffer();
                     mySerialPort.Write("Q1\r");
                     resultado = LerQ1(mySerialPort.ReadTo("\r"));
                 }
