@@ -262,6 +262,13 @@ namespace SupervisorioModBuss
             texto.Text = valor.ToString("0.0") + unidade;
         }
 
+        // Tensão de uma fase e o seu estado (NORMAL, ALTA, BAIXA) frente à tensão nominal da configuração.
+        private void MostrarFase(TextBlock texto, TextBlock status, double valor, double nominal)
+        {
+            Mostrar(texto, valor, " V");
+            status.Text = PortaSerial.StatusTensao(valor, nominal);
+        }
+
         private void AtualizarMedidas()
         {
             double entradaR = serialPort.Medida(UpsRegisterAddress.EntradaFase_R, UpsRegisterAddress.IP_Voltagem_Fase_R);
@@ -279,30 +286,17 @@ namespace SupervisorioModBuss
             double bateria = serialPort.Medida(UpsRegisterAddress.Tensao_da_Bateria, UpsRegisterAddress.Voltagem_Cel_Bateria);
             double temperatura = serialPort.Medida(UpsRegisterAddress.Temperatura, UpsRegisterAddress.Q1_Temperatura);
 
-            Mostrar(txtTinFaseR, entradaR, " V");
-            Mostrar(txtTri_TinFaseR, entradaR, " V");
-            Mostrar(txtTri_TinFaseS, entradaS, " V");
-            Mostrar(txtTri_TinFaseT, entradaT, " V");
-            txtStatusTinFaseR.Text = PortaSerial.StatusTensao(entradaR, tensaoEntrada);
-            txtTri_StatusTinFaseR.Text = txtStatusTinFaseR.Text;
-            txtTri_StatusTinFaseS.Text = PortaSerial.StatusTensao(entradaS, tensaoEntrada);
-            txtTri_StatusInFaseT.Text = PortaSerial.StatusTensao(entradaT, tensaoEntrada);
-
-            Mostrar(txtToutFaseR, saidaR, " V");
-            Mostrar(txtTri_TOutFaseR, saidaR, " V");
-            Mostrar(txtTri_TOutFaseS, saidaS, " V");
-            Mostrar(txtTri_TOutFaseT, saidaT, " V");
-            txtStatusToutFaseR.Text = PortaSerial.StatusTensao(saidaR, tensaoSaida);
-            txtTri_StatusTOutFaseR.Text = txtStatusToutFaseR.Text;
-            txtTri_StatusTOutFaseS.Text = PortaSerial.StatusTensao(saidaS, tensaoSaida);
-            txtTri_StatusOutFaseT.Text = PortaSerial.StatusTensao(saidaT, tensaoSaida);
-
-            Mostrar(txtTri_bypassFaseR, bypassR, " V");
-            Mostrar(txtTri_bypassFaseS, bypassS, " V");
-            Mostrar(txtTri_bypassFaseT, bypassT, " V");
-            txtTri_Status_bypassFaseR.Text = PortaSerial.StatusTensao(bypassR, tensaoEntrada);
-            txtTri_Status_bypassFaseS.Text = PortaSerial.StatusTensao(bypassS, tensaoEntrada);
-            txtTri_Status_bypassFaseT.Text = PortaSerial.StatusTensao(bypassT, tensaoEntrada);
+            MostrarFase(txtTinFaseR, txtStatusTinFaseR, entradaR, tensaoEntrada);
+            MostrarFase(txtTri_TinFaseR, txtTri_StatusTinFaseR, entradaR, tensaoEntrada);
+            MostrarFase(txtTri_TinFaseS, txtTri_StatusTinFaseS, entradaS, tensaoEntrada);
+            MostrarFase(txtTri_TinFaseT, txtTri_StatusInFaseT, entradaT, tensaoEntrada);
+            MostrarFase(txtToutFaseR, txtStatusToutFaseR, saidaR, tensaoSaida);
+            MostrarFase(txtTri_TOutFaseR, txtTri_StatusTOutFaseR, saidaR, tensaoSaida);
+            MostrarFase(txtTri_TOutFaseS, txtTri_StatusTOutFaseS, saidaS, tensaoSaida);
+            MostrarFase(txtTri_TOutFaseT, txtTri_StatusOutFaseT, saidaT, tensaoSaida);
+            MostrarFase(txtTri_bypassFaseR, txtTri_Status_bypassFaseR, bypassR, tensaoEntrada);
+            MostrarFase(txtTri_bypassFaseS, txtTri_Status_bypassFaseS, bypassS, tensaoEntrada);
+            MostrarFase(txtTri_bypassFaseT, txtTri_Status_bypassFaseT, bypassT, tensaoEntrada);
 
             Mostrar(txtQ1PotSaida, cargaR, " %");
             ggPotencia.Value = cargaR;
