@@ -228,17 +228,18 @@ namespace SupervisorioModBuss
                 estado = PortaSerial.Decidir(status);
             }
 
-            if (estado == EstadoUps.Bateria)
-                SistemaEmBateria();
-            else if (estado == EstadoUps.Bypass)
-                SistemaEmByPass();
-            else if (estado == EstadoUps.Normal)
-                SistemaNormal();
-            else
-                SemComunicacao();
+            // O sinótico só é redesenhado, e o evento registrado, quando o estado muda.
             if (estado != estadoAtual)
             {
                 estadoAtual = estado;
+                if (estado == EstadoUps.Bateria)
+                    SistemaEmBateria();
+                else if (estado == EstadoUps.Bypass)
+                    SistemaEmByPass();
+                else if (estado == EstadoUps.Normal)
+                    SistemaNormal();
+                else
+                    SemComunicacao();
                 RegistrarEvento(txtStatus.Text);
             }
             if (estado == EstadoUps.SemComunicacao)
