@@ -10,6 +10,7 @@ namespace SupervisorioModBuss
     {
         private void SistemaEmByPass()
         {            
+            Ligado = true;
             EmBateria = false;
             gridStatus.Background = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(255, 255, 170, 0));
             txtStatus.Text = "SISTEMA EM BYPASS";
