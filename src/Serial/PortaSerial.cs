@@ -169,7 +169,7 @@ namespace SupervisorioModBuss.Serial
             foreach (UpsRegisterAddress outro in Enum.GetValues(typeof(UpsRegisterAddress)))
             {
                 int v = (int)outro;
-                if (v > valor && v < 200 && v < proximo)
+                if (v > valor && outro < UpsRegisterAddress.LerStatus && v < proximo)
                 {
                     proximo = v;
                 }
@@ -223,7 +223,7 @@ namespace SupervisorioModBuss.Serial
             Dictionary<UpsRegisterAddress, object> valores = new Dictionary<UpsRegisterAddress, object>();
             foreach (UpsRegisterAddress campo in Enum.GetValues(typeof(UpsRegisterAddress)))
             {
-                if ((int)campo >= 200)
+                if (campo >= UpsRegisterAddress.LerStatus)
                 {
                     continue;
                 }
@@ -334,7 +334,7 @@ namespace SupervisorioModBuss.Serial
             html.Append("<tr><th>Campo</th><th>Valor</th></tr>");
             foreach (UpsRegisterAddress campo in Enum.GetValues(typeof(UpsRegisterAddress)))
             {
-                if ((int)campo >= 200)
+                if (campo >= UpsRegisterAddress.LerStatus)
                 {
                     continue;
                 }
